@@ -3,7 +3,6 @@ using System;
 using System.Data.SqlClient;
 
 using SimpleControls;
-using DBTables.DBCommand;
 using DBTables.DBTypes;
 
 namespace SCM
