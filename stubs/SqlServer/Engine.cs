@@ -385,7 +385,7 @@ namespace SqlServerStandIn
                 CurrentDatabase.Objects[name] = new SqlObject { Name = exists ? existing.Name : name, XType = "V", Definition = definition };
             }
 
-            /// <summary>Balanced parentheses, and SELECT at the start and after each UNION [ALL].</summary>
+            /// <summary>One SELECT alone: balanced parentheses, and SELECT at the start and after each UNION [ALL].</summary>
             void CheckSelectText(int start, int end)
             {
                 if (start == end || !_tokens[start].Is("SELECT"))
@@ -396,7 +396,7 @@ namespace SqlServerStandIn
                     Token token = _tokens[i];
                     if (token.Is("("))
                         depth++;
-                    else if (token.Is(")") && --depth < 0)
+                    else if ((token.Is(")") && --depth < 0) || token.Is(";") || token.Is("CREATE") || token.Is("ALTER"))
                         throw Syntax(i);
                     else if (token.Is("UNION"))
                     {
