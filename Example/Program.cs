@@ -1,5 +1,7 @@
 using System;
+using System.Data.Common;
 using System.Data.SqlClient;
+using DBTables.Buid;
 using DBTables.DBTypes;
 
 namespace Example
@@ -14,9 +16,19 @@ namespace Example
         {
             Console.WriteLine("Provider {0}: {1}", Helper.DBProvider, Helper.DBConnectionString);
 
-            SqlConnectionStringBuilder connection = new SqlConnectionStringBuilder(Helper.DBConnectionString);
-            Helper.CreateSQLServerDatabase(connection.DataSource, connection.InitialCatalog, connection.UserID, connection.Password);
-            Console.WriteLine("Database {0} is there on {1}.", connection.InitialCatalog, connection.DataSource);
+            if (Helper.DataBaseType == CreationFactory.DatabaseTypes.Access)
+            {
+                DbConnectionStringBuilder connection = new DbConnectionStringBuilder();
+                connection.ConnectionString = Helper.DBConnectionString;
+                Helper.CreateAccessDatabase((string)connection["Data Source"]);
+                Console.WriteLine("Access database {0} is there.", connection["Data Source"]);
+            }
+            else
+            {
+                SqlConnectionStringBuilder connection = new SqlConnectionStringBuilder(Helper.DBConnectionString);
+                Helper.CreateSQLServerDatabase(connection.DataSource, connection.InitialCatalog, connection.UserID, connection.Password);
+                Console.WriteLine("Database {0} is there on {1}.", connection.InitialCatalog, connection.DataSource);
+            }
 
             Helper.UpgradeTables();
             Console.WriteLine("Tables are up to date.");

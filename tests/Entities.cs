@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
+using DBTables.Buid;
 using DBTables.DBTypes;
 
 namespace Tests
@@ -30,6 +31,24 @@ namespace Tests
         public static string[] Unions()
         {
             return Types.SelectMany(t => t.GetCustomAttributes<ViewUnionAttribute>(false)).Select(v => v.ViewName).ToArray();
+        }
+    }
+
+    static class Builder
+    {
+        /// <summary>Runs an action on an opened builder of the configured provider.</summary>
+        public static T Run<T>(Func<ICreateDataBase, T> action)
+        {
+            ICreateDataBase builder = CreationFactory.GetDBCreation(Helper.DataBaseType);
+            builder.OpenConnection();
+            try
+            {
+                return action(builder);
+            }
+            finally
+            {
+                builder.CloseConnection();
+            }
         }
     }
 

@@ -34,21 +34,6 @@ namespace Tests
 
         static string DataSource { get { return "127.0.0.1," + Server.Port; } }
 
-        /// <summary>Runs an action on an opened builder of the configured provider.</summary>
-        static T WithBuilder<T>(Func<ICreateDataBase, T> action)
-        {
-            ICreateDataBase builder = CreationFactory.GetDBCreation(Helper.DataBaseType);
-            builder.OpenConnection();
-            try
-            {
-                return action(builder);
-            }
-            finally
-            {
-                builder.CloseConnection();
-            }
-        }
-
         [Fact]
         public void CreateSQLServerDatabaseKeepsAnExistingDatabase()
         {
@@ -56,7 +41,7 @@ namespace Tests
 
             Helper.CreateSQLServerDatabase(DataSource, _database, "sa", "sa");
 
-            Assert.True(WithBuilder(b => b.ExistTable("SC_Kept")));
+            Assert.True(Builder.Run(b => b.ExistTable("SC_Kept")));
         }
 
         [Fact]
@@ -64,7 +49,7 @@ namespace Tests
         {
             Helper.ExeSQL("Create Table [SC_Probe] ([Code] [nvarchar] (100) NULL)");
 
-            Assert.True(WithBuilder(b => b.ExistField("SC_Probe", "code")));
+            Assert.True(Builder.Run(b => b.ExistField("SC_Probe", "code")));
             Assert.Throws<SqlException>(() => Helper.ExeSQL("Create Table [SC_Probe] ([Code] [int] NULL)"));
         }
 
@@ -77,7 +62,7 @@ namespace Tests
 
             Dictionary<string, string[]> tables = Entities.Tables();
             Assert.Equal(72, tables.Count);
-            WithBuilder(b =>
+            Builder.Run(b =>
             {
                 foreach (KeyValuePair<string, string[]> table in tables)
                 {
@@ -96,7 +81,7 @@ namespace Tests
 
             Helper.UpgradeViews();
 
-            WithBuilder(b =>
+            Builder.Run(b =>
             {
                 Assert.All(Entities.Views(), view => Assert.True(b.ExistView(view), view));
                 Assert.All(Entities.Unions(), view => Assert.True(b.ExistView(view), view));
@@ -116,13 +101,13 @@ namespace Tests
             Helper.Test_UpdateView("SCM.TB_V_SA_CHECKORDERS");
             Helper.UpdateView(typeof(TB_V_SA_CHECKORDERS));
 
-            Assert.True(WithBuilder(b => b.ExistView("V_SA_CheckOrders")));
+            Assert.True(Builder.Run(b => b.ExistView("V_SA_CheckOrders")));
         }
 
         [Fact]
         public void BuildTableSQLRefusesNamesThatDoNotMatchTheirClass()
         {
-            WithBuilder(b =>
+            Builder.Run(b =>
             {
                 Assert.Contains("SC_Other", Assert.Throws<DataException>(() => b.BuildTableSQL(typeof(TB_SC_NAMED))).Message);
                 Assert.Contains("Code", Assert.Throws<Exception>(() => b.BuildTableSQL(typeof(TB_SC_PROBE))).Message);

@@ -1,7 +1,8 @@
 // Stand-in for JRO's JetEngine, part of Access's database engine, which does not exist on this
 // OS. Only CompactDatabase is here, the one member Helper.CompactAccess calls.
-using System.Data.Common;
+using System.Data.OleDb;
 using System.IO;
+using JetStandIn;
 
 namespace JRO
 {
@@ -14,20 +15,11 @@ namespace JRO
         /// </summary>
         public void CompactDatabase(string SourceConnection, string DestConnection)
         {
-            string source = DataSource(SourceConnection);
-            string destination = DataSource(DestConnection);
-            if (!File.Exists(source))
-                throw new FileNotFoundException("Could not find file '" + source + "'.", source);
+            JetDatabase database = JetDatabase.Load(new OleDbConnection(SourceConnection).DataSource);
+            string destination = new OleDbConnection(DestConnection).DataSource;
             if (File.Exists(destination))
-                throw new IOException("Database '" + destination + "' already exists.");
-            File.Copy(source, destination);
-        }
-
-        private static string DataSource(string connectionString)
-        {
-            DbConnectionStringBuilder builder = new DbConnectionStringBuilder();
-            builder.ConnectionString = connectionString;
-            return builder.ContainsKey("Data Source") ? (string)builder["Data Source"] : string.Empty;
+                throw new OleDbException(string.Format("Database '{0}' already exists.", destination));
+            database.Save(destination);
         }
     }
 }

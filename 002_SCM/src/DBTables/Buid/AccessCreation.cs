@@ -267,10 +267,9 @@ namespace DBTables.Buid
                 }
                 sb.Append(fds);
                 // The "ID" column becomes the primary key only on create; ALTER never adds a key.
-                // The closing parenthesis is appended for ALTER too, so an added-column statement
-                // ends with ")" after "ADD [col] type".
+                // The closing parenthesis ends the CREATE column list; ALTER ... ADD opens none.
                 if (!tableExist && pk) { sb.AppendFormat(" Primary Key (ID))", tableName); }
-                else { sb.Append(")"); }
+                else if (!tableExist) { sb.Append(")"); }
             }
             return sb.ToString();
         }

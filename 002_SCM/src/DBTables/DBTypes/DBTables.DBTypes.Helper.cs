@@ -329,7 +329,7 @@ namespace DBTables.DBTypes
             string BackFile = String.Empty;
             // A new file is a copy of the template db.mdb under the Database folder of the
             // application base directory; if that template is missing, File.Copy throws.
-            BackFile = AppDomain.CurrentDomain.BaseDirectory + @"Database\db.mdb";
+            BackFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "db.mdb");
 
             //判断目标路径中的文件是否存在
             if (!File.Exists(databaseName))
