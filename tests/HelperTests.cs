@@ -1,5 +1,7 @@
 using System;
 using System.IO;
+using System.Linq;
+using System.Reflection;
 using DBTables.Buid;
 using DBTables.DBTypes;
 using Xunit;
@@ -65,6 +67,20 @@ namespace Tests
             ViewRelation aliased = relations.Relations[1];
             Assert.Equal(new[] { "SC_Users", "u", "ID", "SA_Main_SaleOrders", "o", "SalerID" },
                 new[] { aliased.LeftTable, aliased.LeftTableAliasName, aliased.LeftTableField, aliased.RightTable, aliased.RightTableAliasName, aliased.RightTableField });
+        }
+
+        [Fact]
+        public void TableConstantsNameTheirTableAndColumns()
+        {
+            foreach (Type type in typeof(Helper).Assembly.GetTypes().Where(t => t.GetCustomAttributes(false).FirstOrDefault() is TableAttribute))
+            {
+                string table = ((TableAttribute)type.GetCustomAttributes(false)[0]).TableName;
+                FieldInfo tableName = type.GetField("TABLENAME");
+                if (tableName != null)
+                    Assert.Equal(table, (string)tableName.GetValue(null), StringComparer.OrdinalIgnoreCase);
+                foreach (FieldInfo field in type.GetFields().Where(f => f.GetCustomAttributes(false).FirstOrDefault() is FieldAttribute))
+                    Assert.Equal(((FieldAttribute)field.GetCustomAttributes(false)[0]).FieldName, (string)field.GetValue(null), StringComparer.OrdinalIgnoreCase);
+            }
         }
 
         [Fact]
