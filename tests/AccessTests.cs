@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data.OleDb;
 using System.IO;
 using DBTables.Buid;
@@ -65,16 +64,7 @@ namespace Tests
 
             Helper.UpgradeTables();
 
-            Builder.Run(b =>
-            {
-                foreach (KeyValuePair<string, string[]> table in Entities.Tables())
-                {
-                    Assert.True(b.ExistTable(table.Key), table.Key);
-                    Assert.All(table.Value, field => Assert.True(b.ExistField(table.Key, field), table.Key + "." + field));
-                }
-                Assert.Equal(string.Empty, b.BuildTableSQL(typeof(TB_SC_HELPS)));
-                return 0;
-            });
+            Entities.AssertTablesUpToDate();
         }
 
         [Fact]

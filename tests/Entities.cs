@@ -4,6 +4,7 @@ using System.Linq;
 using System.Reflection;
 using DBTables.Buid;
 using DBTables.DBTypes;
+using Xunit;
 
 namespace Tests
 {
@@ -13,7 +14,7 @@ namespace Tests
         static IEnumerable<Type> Types { get { return typeof(Helper).Assembly.GetTypes(); } }
 
         /// <summary>Table name and column names of every class whose first attribute is [Table].</summary>
-        public static Dictionary<string, string[]> Tables()
+        static Dictionary<string, string[]> Tables()
         {
             return Types
                 .Where(t => t.GetCustomAttributes(false).FirstOrDefault() is TableAttribute)
@@ -21,6 +22,23 @@ namespace Tests
                     t => ((TableAttribute)t.GetCustomAttributes(false)[0]).TableName,
                     t => t.GetFields().Select(f => f.GetCustomAttributes(false).FirstOrDefault() as FieldAttribute)
                         .Where(a => a != null).Select(a => a.FieldName).ToArray());
+        }
+
+        /// <summary>Every table exists with all its columns, and SC_Helps needs no change.</summary>
+        public static void AssertTablesUpToDate()
+        {
+            Dictionary<string, string[]> tables = Tables();
+            Assert.Equal(72, tables.Count);
+            Builder.Run(b =>
+            {
+                foreach (KeyValuePair<string, string[]> table in tables)
+                {
+                    Assert.True(b.ExistTable(table.Key), table.Key);
+                    Assert.All(table.Value, field => Assert.True(b.ExistField(table.Key, field), table.Key + "." + field));
+                }
+                Assert.Equal(string.Empty, b.BuildTableSQL(typeof(SCM.TB_SC_HELPS)));
+                return 0;
+            });
         }
 
         public static string[] Views()

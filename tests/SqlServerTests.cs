@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using DBTables.Buid;
@@ -60,18 +59,7 @@ namespace Tests
 
             Helper.UpgradeTables();
 
-            Dictionary<string, string[]> tables = Entities.Tables();
-            Assert.Equal(72, tables.Count);
-            Builder.Run(b =>
-            {
-                foreach (KeyValuePair<string, string[]> table in tables)
-                {
-                    Assert.True(b.ExistTable(table.Key), table.Key);
-                    Assert.All(table.Value, field => Assert.True(b.ExistField(table.Key, field), table.Key + "." + field));
-                }
-                Assert.Equal(string.Empty, b.BuildTableSQL(typeof(TB_SC_HELPS)));
-                return 0;
-            });
+            Entities.AssertTablesUpToDate();
         }
 
         [Fact]
