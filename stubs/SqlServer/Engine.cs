@@ -33,19 +33,12 @@ namespace SqlServerStandIn
         public string Database { get; set; } = "master";
     }
 
-    class Column
-    {
-        public string Name;
-        public string Type;
-    }
-
-    /// <summary>A table (xtype U, with columns in order) or a view (xtype V, with its text).</summary>
+    /// <summary>A table (xtype U, with the names of its columns in order) or a view (xtype V).</summary>
     class SqlObject
     {
         public string Name;
         public string XType;
-        public List<Column> Columns = new List<Column>();
-        public string Definition;
+        public List<string> Columns = new List<string>();
     }
 
     class Database
@@ -220,7 +213,7 @@ namespace SqlServerStandIn
 
                 foreach (string key in keys)
                 {
-                    if (!table.Columns.Any(c => Same(c.Name, key)))
+                    if (!table.Columns.Any(c => Same(c, key)))
                         throw new SqlError(1911, string.Format("Column name '{0}' does not exist in the target table or view.", key));
                 }
                 if (!run)
@@ -258,7 +251,7 @@ namespace SqlServerStandIn
                         throw new SqlError(4902, string.Format("Cannot find the object \"{0}\" because it does not exist or you do not have permissions.", name));
                     table = new SqlObject { Name = name, XType = "U" };
                 }
-                List<Column> added = new List<Column>();
+                List<string> added = new List<string>();
                 do
                 {
                     added.Add(ColumnDefinition(table.Columns.Count + added.Count + 1));
@@ -266,26 +259,25 @@ namespace SqlServerStandIn
                 while (Accept(","));
                 if (!run)
                     return;
-                SqlObject altered = new SqlObject { Name = table.Name, XType = "U", Columns = new List<Column>(table.Columns) };
-                foreach (Column column in added)
+                SqlObject altered = new SqlObject { Name = table.Name, XType = "U", Columns = new List<string>(table.Columns) };
+                foreach (string column in added)
                     AddColumn(altered, column);
                 table.Columns = altered.Columns;
             }
 
-            static void AddColumn(SqlObject table, Column column)
+            static void AddColumn(SqlObject table, string column)
             {
-                if (table.Columns.Any(c => Same(c.Name, column.Name)))
-                    throw new SqlError(2705, string.Format("Column names in each table must be unique. Column name '{0}' in table '{1}' is specified more than once.", column.Name, table.Name));
+                if (table.Columns.Any(c => Same(c, column)))
+                    throw new SqlError(2705, string.Format("Column names in each table must be unique. Column name '{0}' in table '{1}' is specified more than once.", column, table.Name));
                 table.Columns.Add(column);
             }
 
             /// <summary>name type [(n[,m])] then NULL, NOT NULL, DEFAULT expr, IDENTITY or PRIMARY KEY in any order.</summary>
-            Column ColumnDefinition(int number)
+            string ColumnDefinition(int number)
             {
-                Column column = new Column { Name = Name() };
+                string column = Name();
                 Token type = Current;
-                column.Type = Name();
-                if (!DataTypes.Contains(column.Type))
+                if (!DataTypes.Contains(Name()))
                     throw new SqlError(2715, string.Format("Column, parameter, or variable #{0}: Cannot find data type {1}.", number, type.Text));
                 if (Accept("("))
                 {
@@ -364,7 +356,6 @@ namespace SqlServerStandIn
             /// </summary>
             void View(bool run, bool create)
             {
-                int start = _tokens[_pos - 2].Position;
                 string name = Name();
                 Expect("AS");
                 int body = _pos;
@@ -388,8 +379,7 @@ namespace SqlServerStandIn
                     if (!CurrentDatabase.Objects.ContainsKey(reference) || Same(reference, name))
                         throw new SqlError(208, string.Format("Invalid object name '{0}'.", reference));
                 }
-                string definition = _sql.Substring(start, _tokens[end].Position - start).Trim();
-                CurrentDatabase.Objects[name] = new SqlObject { Name = exists ? existing.Name : name, XType = "V", Definition = definition };
+                CurrentDatabase.Objects[name] = new SqlObject { Name = exists ? existing.Name : name, XType = "V" };
             }
 
             /// <summary>One SELECT alone: balanced parentheses, and SELECT at the start and after each UNION [ALL].</summary>
@@ -537,7 +527,7 @@ namespace SqlServerStandIn
                         throw new SqlError(208, string.Format("Invalid object name '{0}'.", name));
                     if (table.XType != "U")
                         throw new SqlError(50000, "The stand-in selects from tables only, not from view '" + name + "'.");
-                    rows.Columns.AddRange(table.Columns.Select(c => c.Name));
+                    rows.Columns.AddRange(table.Columns);
                 }
                 return rows;
             }
