@@ -225,10 +225,7 @@ namespace SqlServerStandIn
 
             void PrimaryKey(List<string> keys)
             {
-                Expect("PRIMARY");
-                Expect("KEY");
-                if (!Accept("CLUSTERED"))
-                    Accept("NONCLUSTERED");
+                PrimaryKeyOfColumn();
                 Expect("(");
                 do
                 {
