@@ -296,7 +296,8 @@ namespace JetStandIn
 
         /// <summary>
         /// A view or procedure: one SELECT whose parentheses balance and whose joins are nested as
-        /// Jet needs them, one join to a level. A view may not be a UNION query.
+        /// Jet needs them, one join to a level, with no GROUP BY after its ORDER BY. A view may not
+        /// be a UNION query.
         /// </summary>
         void CreateQuery(Parser p, string kind)
         {
@@ -307,6 +308,7 @@ namespace JetStandIn
             p.Expect("SELECT");
             Stack<bool> joined = new Stack<bool>();
             joined.Push(false);
+            bool ordered = false;
             while (!p.AtEnd)
             {
                 Token token = p.Current;
@@ -339,6 +341,12 @@ namespace JetStandIn
                         throw p.Error();
                 }
                 else if (token.Is(";") && !p.AtEnd)
+                    throw p.Error();
+                else if (token.Is("CREATE"))
+                    throw new OleDbException("Characters found after end of SQL statement.");
+                else if (joined.Count == 1 && token.Is("ORDER"))
+                    ordered = true;
+                else if (joined.Count == 1 && token.Is("GROUP") && ordered)
                     throw p.Error();
             }
             if (joined.Count != 1)

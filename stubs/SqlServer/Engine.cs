@@ -379,18 +379,26 @@ namespace SqlServerStandIn
                 CurrentDatabase.Objects[name] = new SqlObject { Name = exists ? existing.Name : name, XType = "V" };
             }
 
-            /// <summary>One SELECT alone: balanced parentheses, and SELECT at the start and after each UNION [ALL].</summary>
+            /// <summary>
+            /// One SELECT alone: balanced parentheses, SELECT at the start and after each UNION [ALL],
+            /// and no GROUP BY after the ORDER BY.
+            /// </summary>
             void CheckSelectText(int start, int end)
             {
                 if (start == end || !_tokens[start].Is("SELECT"))
                     throw Syntax(start);
                 int depth = 0;
+                bool ordered = false;
                 for (int i = start; i < end; i++)
                 {
                     Token token = _tokens[i];
                     if (token.Is("("))
                         depth++;
                     else if ((token.Is(")") && --depth < 0) || token.Is(";") || token.Is("CREATE") || token.Is("ALTER"))
+                        throw Syntax(i);
+                    else if (depth == 0 && token.Is("ORDER"))
+                        ordered = true;
+                    else if (depth == 0 && token.Is("GROUP") && ordered)
                         throw Syntax(i);
                     else if (token.Is("UNION"))
                     {
