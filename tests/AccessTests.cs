@@ -90,13 +90,16 @@ namespace Tests
         public void UpdateTableUpdateViewAndExeSQLWorkOnOneFile()
         {
             Helper.CreateAccessDatabase(_file);
-            foreach (Type table in new[] { typeof(TB_BS_CUSTOMERS), typeof(TB_SA_MAIN_SALEORDERS), typeof(TB_SA_SUB_SALEORDERS), typeof(TB_BS_MATERIALS), typeof(TB_BS_UNITS) })
+            foreach (Type table in new[] { typeof(TB_BS_CUSTOMERS), typeof(TB_SA_MAIN_SALEORDERS), typeof(TB_SA_SUB_SALEORDERS), typeof(TB_BS_MATERIALS), typeof(TB_BS_UNITS), typeof(TB_SC_MARKED) })
                 Helper.UpdateTable(table);
 
             Helper.UpdateView(typeof(TB_V_SA_CHECKORDERS));
             Helper.UpdateView(typeof(TB_V_SA_CHECKORDERS));
+            // A union procedure beside the class's own grouped, ordered view.
+            Helper.UpdateView(typeof(TB_V_SC_GROUPED));
 
-            Assert.True(Builder.Run(b => b.ExistView("V_SA_CheckOrders")));
+            Assert.True(Builder.Run(b => b.ExistView("V_SA_CheckOrders") && b.ExistTable("SC_Marked")));
+            Assert.True(Builder.Run(b => ((AccessCreation)b).ExistProc("V_SC_AllBases") && b.ExistView("V_SC_Grouped")));
             Helper.ExeSQL("drop view V_SA_CheckOrders");
             Assert.False(Builder.Run(b => b.ExistView("V_SA_CheckOrders")));
             Assert.Throws<OleDbException>(() => Helper.ExeSQL("drop view V_SA_CheckOrders"));

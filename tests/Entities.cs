@@ -84,4 +84,31 @@ namespace Tests
         [Field("Code", FieldAttribute.FieldTypes.String)]
         public const string NAME = "NAME";
     }
+
+    // Classes whose attributes combine in ways no shipped class uses yet.
+    [System.ComponentModel.Description("Another attribute before [Table]")]
+    [Table("SC_Marked")]
+    public class TB_SC_MARKED
+    {
+        [Field("ID", FieldAttribute.FieldTypes.Int, false)]
+        public const string ID = "ID";
+    }
+
+    [View("V_SC_Bases", "BS_Units")]
+    public class TB_V_SC_BASES
+    {
+        [ViewField("Code", "BS_Units")]
+        public const string CODE = "CODE";
+    }
+
+    [ViewUnion("V_SC_AllBases", typeof(TB_V_SC_BASES), typeof(TB_V_SC_BASES))]
+    [View("V_SC_Grouped", "BS_Units")]
+    [ViewTop("top 100 percent")]
+    [ViewGroupBy("BS_Units.Code")]
+    [ViewOrderBy("ORDER BY BS_Units.Code")]
+    public class TB_V_SC_GROUPED
+    {
+        [ViewField("Code", "BS_Units")]
+        public const string CODE = "CODE";
+    }
 }

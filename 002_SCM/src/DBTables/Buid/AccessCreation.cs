@@ -167,10 +167,10 @@ namespace DBTables.Buid
         {
             StringBuilder sb = new StringBuilder();
             object[] atts = type.GetCustomAttributes(true);
-            // Only the first custom attribute is read; if it is not a TableAttribute the type
+            // The Table attribute is found wherever it stands among them; without one the type
             // yields an empty string and nothing is created.
             if (atts.Length == 0) return string.Empty;
-            TableAttribute ta = atts[0] as TableAttribute;
+            TableAttribute ta = Attribute.GetCustomAttribute(type, typeof(TableAttribute), true) as TableAttribute;
             if (ta == null) return string.Empty;
             //表名
             string tableName = ta.TableName;
@@ -533,6 +533,8 @@ namespace DBTables.Buid
                         {
                             throw new Exception("视图己经存在:" + viewName);
                         }
+                        // Jet runs one statement at a time, so a union procedure built above runs first.
+                        if (viewSQL.Length > 0) { ExeSQL(viewSQL.ToString()); viewSQL.Length = 0; }
                         viewSQL.AppendFormat("CREATE VIEW {0} as ", viewName);
                         string ffds = fields.ToString();
                         if (ffds.EndsWith(",")) ffds = ffds.Substring(0, ffds.Length - 1);
@@ -545,7 +547,7 @@ namespace DBTables.Buid
                             parent += "(";
                         }
                         // Fields, the opening parentheses and the main table are placed here;
-                        // joins, where, order and group clauses are appended after the loop.
+                        // joins, where, group and order clauses are appended after the loop.
                         viewSQL.AppendFormat("{0} from {1}{2} ", ffds, parent, mainTable);
                         if (!string.IsNullOrEmpty(mainTableAlias))
                         {
@@ -568,7 +570,7 @@ namespace DBTables.Buid
                     if (ob != null)
                     {
                         // The ORDER BY text is used as given, with no keyword added, and it is
-                        // placed before any GROUP BY clause.
+                        // placed after any GROUP BY clause.
                         orderBy = string.Format(" {0} ", ob.OrderBy);
                     }
                     ViewGroupByAttribute gb = atts[j] as ViewGroupByAttribute;
@@ -580,7 +582,7 @@ namespace DBTables.Buid
                 // tableSQL is passed as a format string, so a brace in join text would make
                 // AppendFormat throw.
                 viewSQL.AppendFormat(tableSQL.ToString());
-                viewSQL.AppendFormat("{0} {1} {2}", where, orderBy, groupBy);
+                viewSQL.AppendFormat("{0} {1} {2}", where, groupBy, orderBy);
 
             }
             return viewSQL.ToString();

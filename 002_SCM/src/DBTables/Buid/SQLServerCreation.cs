@@ -359,8 +359,8 @@ namespace DBTables.Buid
 				// Referenced views are created and executed first, so this view can select from
 				// them.
 				this.BuildReferenceView(attribute);
-				// A union's CREATE/ALTER text comes before this view's own statement in the same
-				// string.
+				// A union's CREATE/ALTER text is the result, unless the type has its own view too;
+				// then it runs first, alone in its batch, as a view statement must be.
 				string unionSQLString = this.UnionView(attribute);
 				sb.Append(unionSQLString);
 
@@ -383,6 +383,7 @@ namespace DBTables.Buid
 						//build view filed
 						string viewFiledSQL=this.GetViewAllFieldsSQL(type,viewName);
 
+						if (sb.Length >0) { this.ExeSQL(sb.ToString()); sb.Length =0; }
 						if (this.ExistView(viewName)) 
 						{
 							sb.AppendFormat("ALTER VIEW {0} as ",viewName);
@@ -466,7 +467,7 @@ namespace DBTables.Buid
 					if (viewWhere != null)
 					{
 						// The last ViewWhere, ViewOrderBy and ViewGroupBy each win. They are
-						// emitted in the order WHERE, order text, GROUP BY.
+						// emitted in the order WHERE, GROUP BY, order text.
 						viewWhereString =string.Format(" WHERE {0} ",viewWhere.SQLWhere);
 					}
 
@@ -487,7 +488,7 @@ namespace DBTables.Buid
 
 				sb.AppendFormat(viewJoinString.ToString(), new object[0]);
 
-				sb.AppendFormat("{0} {1} {2}",viewWhereString,viewOrderString,viewGroupString);
+				sb.AppendFormat("{0} {1} {2}",viewWhereString,viewGroupString,viewOrderString);
 				
 			}
 			return sb.ToString();
@@ -659,9 +660,9 @@ namespace DBTables.Buid
 					{
 
 						string viewSQL = BuildViewSQL(union.UnionTypes[j]);
-						// Everything through the first "as" in the built SQL is dropped to strip
-						// the CREATE/ALTER VIEW prefix.
-						int index =viewSQL.IndexOf("as");
+						// Everything through the first " as ", the one after the view name, is
+						// dropped to strip the CREATE/ALTER VIEW prefix.
+						int index =viewSQL.IndexOf(" as ") +1;
 						
 						//去掉 'create view XXXXXX as '语句
 						viewSQL = viewSQL.Substring(index +2,viewSQL.Length-index -2);

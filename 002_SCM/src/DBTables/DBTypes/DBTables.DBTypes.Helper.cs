@@ -121,9 +121,9 @@ namespace DBTables.DBTypes
                     object[] objs = type.GetCustomAttributes(false);
                     if (objs.Length > 0)
                     {
-                        // Only the first custom attribute is checked, so a table class whose Table
-                        // attribute is not listed first is skipped.
-                        TableAttribute tableAtt = objs[0] as TableAttribute;
+                        // The Table attribute is found wherever it stands among the class's
+                        // attributes.
+                        TableAttribute tableAtt = Attribute.GetCustomAttribute(type, typeof(TableAttribute), false) as TableAttribute;
                         if (tableAtt != null)
                         {
                             string sql = dbCreate.BuildTableSQL(type);
