@@ -56,6 +56,12 @@ namespace Tests
         public void UpgradeTablesCreatesEveryTableAndAddsOnlyMissingColumns()
         {
             Helper.ExeSQL("Create Table [SC_Helps] ([ID] [int] NOT NULL,[Title] [nvarchar] (100) NULL)");
+            Builder.Run(b =>
+            {
+                Assert.Contains("[Created] [datetime]", b.BuildTableSQL(typeof(TB_BS_MATERIALSTATUS)));
+                Assert.Contains("[FinishContent] [ntext]", b.BuildTableSQL(typeof(TB_PR_PROJECTS)));
+                return 0;
+            });
 
             Helper.UpgradeTables();
 

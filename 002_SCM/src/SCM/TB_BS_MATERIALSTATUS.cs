@@ -33,11 +33,7 @@ namespace SCM
         [DBTables.DBTypes.Field("StatusValue", DBTables.DBTypes.FieldAttribute.FieldTypes.Int)]
         public const string STATUSVALUE = "STATUSVALUE";
 
-        /// <summary>
-        /// Created is declared here as Int, while Modified is DateTime. Any code writing to Created
-        /// must match the Int type.
-        /// </summary>
-        [DBTables.DBTypes.Field("Created", DBTables.DBTypes.FieldAttribute.FieldTypes.Int)]
+        [DBTables.DBTypes.Field("Created", DBTables.DBTypes.FieldAttribute.FieldTypes.DateTime)]
         public const string CREATED = "CREATED";
 
         [DBTables.DBTypes.Field("CreatedBy", DBTables.DBTypes.FieldAttribute.FieldTypes.String)]

@@ -25,11 +25,7 @@ namespace SCM
 		public const string BEGINDATE = "BEGINDATE";
 		[Field("FinishDate",FieldAttribute.FieldTypes.DateTime)]
 		public const string FINISHDATE = "FINISHDATE";
-		/// <summary>
-		/// Declared as DateTime despite its name suggesting text; values bound through this
-		/// description are read and written as dates.
-		/// </summary>
-		[Field("FinishContent",FieldAttribute.FieldTypes.DateTime)]
+		[Field("FinishContent",FieldAttribute.FieldTypes.Memo)]
 		public const string FINISHCONTENT = "FINISHCONTENT";
 		/// <summary>
 		/// Customer, person in charge and checker are plain int IDs of other tables.

@@ -143,9 +143,9 @@ namespace SCM
 
         /// <summary>
         /// This value is the line price divided by the material price, for example 15 over 12 gives
-        /// 1.25, so it is a ratio and not an amount.
+        /// 1.25, so it is a ratio and not an amount; it is 0 where either price is 0.
         /// </summary>
-        [ViewField("SA_Sub_SaleOrders.Price / BS_Materials.Price  as Profit")]
+        [ViewConditionField("SA_Sub_SaleOrders.Price = 0 or BS_Materials.Price = 0", "0", "SA_Sub_SaleOrders.Price / BS_Materials.Price", "Profit")]
         public const string PROFIT = "PROFIT";
         [ViewField("IsSend", "SA_Sub_SaleOrders")]
         public const string ISSEND = "ISSEND";

@@ -66,8 +66,7 @@ namespace SCM
         [ViewField("Qty", "QtyBeforeChanging", "V_ST_HousewareCheckOrders")]
         public const string QTYBEFORECHANGING = "QTYBEFORECHANGING";
 
-        // The counted quantity is also reported as Qty below, so Qty here holds the new level
-        // rather than a difference.
+        // Qty below is the change a count makes: the counted level less the level before it.
         [ViewField("ActualQty", "QtyAfterChanging", "V_ST_HousewareCheckOrders")]
         public const string QTYAFTERCHANGING = "QTYAFTERCHANGING";
 
@@ -75,7 +74,7 @@ namespace SCM
         [ViewField("0 as Price")]
         public const string PRICE = "PRICE";
 
-        [ViewField("ActualQty", "Qty", "V_ST_HousewareCheckOrders")]
+        [ViewField("V_ST_HousewareCheckOrders.ActualQty - V_ST_HousewareCheckOrders.Qty as Qty")]
         public const string QTY = "QTY";
 
         [ViewField("Checked", "V_ST_HousewareCheckOrders")]
