@@ -279,9 +279,8 @@ namespace DBTables.DBTypes
             xmldoc.Load(path);
 
             System.Xml.XmlNode xmln = xmldoc.SelectSingleNode(itemPath);
-            // The attribute indexer returns null when the node lacks itemName, so reading
-            // InnerText then throws. Only a missing node yields an empty string.
-            if (xmln != null) value = xmln.Attributes[itemName].InnerText;
+            // A missing node, or a node that lacks itemName, yields an empty string.
+            if (xmln != null && xmln.Attributes[itemName] != null) value = xmln.Attributes[itemName].InnerText;
 
             return value;
         }
