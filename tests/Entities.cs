@@ -13,13 +13,13 @@ namespace Tests
     {
         static IEnumerable<Type> Types { get { return typeof(Helper).Assembly.GetTypes(); } }
 
-        /// <summary>Table name and column names of every class whose first attribute is [Table].</summary>
+        /// <summary>Table name and column names of every class with a [Table] attribute.</summary>
         static Dictionary<string, string[]> Tables()
         {
             return Types
-                .Where(t => t.GetCustomAttributes(false).FirstOrDefault() is TableAttribute)
+                .Where(t => t.GetCustomAttribute<TableAttribute>(false) != null)
                 .ToDictionary(
-                    t => ((TableAttribute)t.GetCustomAttributes(false)[0]).TableName,
+                    t => t.GetCustomAttribute<TableAttribute>(false).TableName,
                     t => t.GetFields().Select(f => f.GetCustomAttributes(false).FirstOrDefault() as FieldAttribute)
                         .Where(a => a != null).Select(a => a.FieldName).ToArray());
         }

@@ -72,9 +72,9 @@ namespace Tests
         [Fact]
         public void TableConstantsNameTheirTableAndColumns()
         {
-            foreach (Type type in typeof(Helper).Assembly.GetTypes().Where(t => t.GetCustomAttributes(false).FirstOrDefault() is TableAttribute))
+            foreach (Type type in typeof(Helper).Assembly.GetTypes().Where(t => t.GetCustomAttribute<TableAttribute>(false) != null))
             {
-                string table = ((TableAttribute)type.GetCustomAttributes(false)[0]).TableName;
+                string table = type.GetCustomAttribute<TableAttribute>(false).TableName;
                 FieldInfo tableName = type.GetField("TABLENAME");
                 if (tableName != null)
                     Assert.Equal(table, (string)tableName.GetValue(null), StringComparer.OrdinalIgnoreCase);

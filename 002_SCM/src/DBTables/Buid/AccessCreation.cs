@@ -170,7 +170,7 @@ namespace DBTables.Buid
             // The Table attribute is found wherever it stands among them; without one the type
             // yields an empty string and nothing is created.
             if (atts.Length == 0) return string.Empty;
-            TableAttribute ta = Attribute.GetCustomAttribute(type, typeof(TableAttribute), true) as TableAttribute;
+            TableAttribute ta = Array.Find(atts, delegate(object att) { return att is TableAttribute; }) as TableAttribute;
             if (ta == null) return string.Empty;
             //表名
             string tableName = ta.TableName;

@@ -123,7 +123,7 @@ namespace DBTables.DBTypes
                     {
                         // The Table attribute is found wherever it stands among the class's
                         // attributes.
-                        TableAttribute tableAtt = Attribute.GetCustomAttribute(type, typeof(TableAttribute), false) as TableAttribute;
+                        TableAttribute tableAtt = Array.Find(objs, delegate(object att) { return att is TableAttribute; }) as TableAttribute;
                         if (tableAtt != null)
                         {
                             string sql = dbCreate.BuildTableSQL(type);
