@@ -53,7 +53,7 @@ namespace DBTables.Buid
 			string selectSQL="select * from sysobjects where name = @name and xtype='U'";
 
 			// A null name becomes an empty parameter rather than a missing value.
-			DataTable dt = this.GetDataTable(selectSQL, new SqlParameter("@name", (object)tableName ?? string.Empty));
+			DataTable dt = this.GetDataTable(selectSQL, new SqlParameter("@name", tableName ?? string.Empty));
 			if (dt.Rows.Count >0)
 			{
 				ret =true;
@@ -121,7 +121,7 @@ namespace DBTables.Buid
 
 			string selectSQL="select * from sysobjects where name = @name and xtype ='V'";
 
-			DataTable dt = this.GetDataTable(selectSQL, new SqlParameter("@name", (object)viewName ?? string.Empty));
+			DataTable dt = this.GetDataTable(selectSQL, new SqlParameter("@name", viewName ?? string.Empty));
 			if(dt.Rows.Count >0)
 			{
 				ret = true;
@@ -486,7 +486,7 @@ namespace DBTables.Buid
 					}
 				}
 
-				sb.AppendFormat(viewJoinString.ToString(), new object[0]);
+				sb.AppendFormat(viewJoinString.ToString());
 
 				sb.AppendFormat("{0} {1} {2}",viewWhereString,viewGroupString,viewOrderString);
 				

@@ -274,9 +274,8 @@ namespace DBTables.DBTypes
         {
             string value = string.Empty;
 
-            string path = xmlFile;
             System.Xml.XmlDocument xmldoc = new System.Xml.XmlDocument();
-            xmldoc.Load(path);
+            xmldoc.Load(xmlFile);
 
             System.Xml.XmlNode xmln = xmldoc.SelectSingleNode(itemPath);
             // A missing node, or a node that lacks itemName, yields an empty string.
@@ -325,10 +324,9 @@ namespace DBTables.DBTypes
 
         public static void CreateAccessDatabase(string databaseName)
         {
-            string BackFile = String.Empty;
             // A new file is a copy of the template db.mdb under the Database folder of the
             // application base directory; if that template is missing, File.Copy throws.
-            BackFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "db.mdb");
+            string BackFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Database", "db.mdb");
 
             //判断目标路径中的文件是否存在
             if (!File.Exists(databaseName))
