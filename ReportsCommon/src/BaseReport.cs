@@ -27,11 +27,11 @@ namespace Reports.Common
             // Footer takes whatever height the header and 35 detail rows leave, so each page fits
             // exactly 35 rows. With a 0.1 detail and 0.8 header: 5.2 - 0.2 - 0.2 - 3.5 - 0.8 =
             // 0.5.
-            float footerHeihgt = this.PageSettings.PaperHeight - this.PageSettings.Margins.Top -
+            float footerHeight = this.PageSettings.PaperHeight - this.PageSettings.Margins.Top -
                 this.PageSettings.Margins.Bottom -
                 (detail.Height * dataCountEachPage) -
                 header.Height;
-            footer.Height = footerHeihgt;
+            footer.Height = footerHeight;
         }
     }
 }

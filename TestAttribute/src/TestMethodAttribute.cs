@@ -7,17 +7,17 @@ namespace TestAttribute
         /// <summary>
         /// Empty by default so the parameterless constructor leaves a non-null description.
         /// </summary>
-        private string _descriptin = string.Empty;
+        private string _description = string.Empty;
 
         public string Description
         {
             get
             {
-                return _descriptin;
+                return _description;
             }
             set
             {
-                _descriptin = value;
+                _description = value;
             }
         }
 

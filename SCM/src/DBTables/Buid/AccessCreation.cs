@@ -541,14 +541,14 @@ namespace DBTables.Buid
                         viewSQL.Append("SELECT ");
                         if (!string.IsNullOrEmpty(viewTop))
                             viewSQL.AppendFormat("{0} ", viewTop);
-                        string parent = string.Empty;
+                        string parentheses = string.Empty;
                         for (int i = 0; i < relationsLength - 1; i++)
                         {
-                            parent += "(";
+                            parentheses += "(";
                         }
                         // Fields, the opening parentheses and the main table are placed here;
                         // joins, where, group and order clauses are appended after the loop.
-                        viewSQL.AppendFormat("{0} from {1}{2} ", ffds, parent, mainTable);
+                        viewSQL.AppendFormat("{0} from {1}{2} ", ffds, parentheses, mainTable);
                         if (!string.IsNullOrEmpty(mainTableAlias))
                         {
                             viewSQL.AppendFormat(" as {0} ", mainTableAlias);

@@ -257,8 +257,8 @@ namespace DBTables.Buid
 			{
 				// On an existing table only missing columns are emitted; present ones are never
 				// altered.
-				bool ovlaueFiledName =ExistField(tableName,fieldName);
-				if (!ovlaueFiledName) 
+				bool existField =ExistField(tableName,fieldName);
+				if (!existField) 
 				{
 					sb.AppendFormat("[{0}] {1}",fieldName,GetFieldTypeString(dbFieldAttribute.FieldType));
 					if (dbFieldAttribute.AllowNull)

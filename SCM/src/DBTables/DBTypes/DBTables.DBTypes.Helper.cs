@@ -308,8 +308,8 @@ namespace DBTables.DBTypes
             connectBuilder.InitialCatalog = "master";
             connectBuilder.UserID = loginName ?? string.Empty;
             connectBuilder.Password = password ?? string.Empty;
-            string connectSring = connectBuilder.ConnectionString;
-            using (SqlConnection connection = new SqlConnection(connectSring))
+            string connectString = connectBuilder.ConnectionString;
+            using (SqlConnection connection = new SqlConnection(connectString))
             {
                 connection.Open();
 
@@ -348,16 +348,16 @@ namespace DBTables.DBTypes
         {
             // The parts are not zero-padded, so names can collide. For example, 2024-1-11 and
             // 2024-11-1 at the same time both start with "2024111".
-            string strYear = System.DateTime.Now.Year.ToString();
-            strYear += System.DateTime.Now.Month.ToString();
-            strYear += System.DateTime.Now.Day.ToString();
-            strYear += System.DateTime.Now.Hour.ToString();
-            strYear += System.DateTime.Now.Minute.ToString();
-            strYear = strYear + System.DateTime.Now.Second.ToString() + ".bak";
+            string bakFileName = System.DateTime.Now.Year.ToString();
+            bakFileName += System.DateTime.Now.Month.ToString();
+            bakFileName += System.DateTime.Now.Day.ToString();
+            bakFileName += System.DateTime.Now.Hour.ToString();
+            bakFileName += System.DateTime.Now.Minute.ToString();
+            bakFileName = bakFileName + System.DateTime.Now.Second.ToString() + ".bak";
 
             // The temporary file sits in the same folder as the database. A path with no backslash
             // gives a bare file name, which is relative to the working directory.
-            string TempFile = DBPath.Substring(0, DBPath.LastIndexOf(@"\") + 1) + strYear;
+            string TempFile = DBPath.Substring(0, DBPath.LastIndexOf(@"\") + 1) + bakFileName;
             string TempConStr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + TempFile;
 
             string ConStr = @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + DBPath;

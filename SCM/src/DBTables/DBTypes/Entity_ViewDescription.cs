@@ -54,7 +54,7 @@ namespace DBTables.DBTypes
         private string _viewName = string.Empty;
         private string _viewSQL = string.Empty;
         private string _mainTable = string.Empty;
-        private string _mainTaleAliasName = string.Empty;
+        private string _mainTableAliasName = string.Empty;
 
 
         /// <summary>
@@ -80,8 +80,8 @@ namespace DBTables.DBTypes
         /// </summary>
         public string MainTableAliasName
         {
-            set { _mainTaleAliasName = value; }
-            get { return _mainTaleAliasName; }
+            set { _mainTableAliasName = value; }
+            get { return _mainTableAliasName; }
         }
     }
 

@@ -23,7 +23,7 @@ namespace DBTables.DBTypes
                 UnionTypes.Add(types[i]);
         }
 
-        List<Type> _unionView = new List<Type>();
+        List<Type> _unionTypes = new List<Type>();
 
 
         string _viewName = string.Empty;
@@ -34,8 +34,8 @@ namespace DBTables.DBTypes
         }
         public List<Type> UnionTypes
         {
-            get { return _unionView; }
-            set { _unionView = value; }
+            get { return _unionTypes; }
+            set { _unionTypes = value; }
         }
     }
 }
